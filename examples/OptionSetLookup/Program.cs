@@ -4,7 +4,12 @@ using System.Runtime.Serialization;
 using System.Text;
 using System.Xml;
 
-var type = typeof(SolutionComponentSplit.ContactState).Assembly.GetType(args[0], throwOnError: true)!;
+var type = args is [{ Length: > 0 } name, ..] ? typeof(SolutionComponentSplit.ContactState).Assembly.GetType(name) : null;
+if (type is null)
+{
+    Console.Error.WriteLine("Usage: OptionSetLookup <enum's full name> [member's name or number ...]");
+    return 1;
+}
 var serializer = new DataContractSerializer(type);
 foreach (var argument in args.Skip(1))
 {
@@ -16,8 +21,9 @@ foreach (var argument in args.Skip(1))
             serializer.WriteObject(writer, value);
         Console.WriteLine($"{value} = {Convert.ToInt32(value)} {xml}");
     }
-    catch (Exception error) when (error is ArgumentException or SerializationException)
+    catch (Exception error) when (error is ArgumentException or OverflowException or SerializationException)
     {
         Console.WriteLine(error.Message);
     }
 }
+return 0;
